@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using OpenWorld.Adapter.Boi;
 using Xunit;
@@ -13,6 +14,14 @@ public abstract class DatabaseTest : IDisposable
     protected DatabaseTest()
     {
         ErpServer.Database = m_file;
+    }
+
+    protected static List<T> all<T>(Func<bool> hasMore, Func<T> next)
+    {
+        var result = new List<T>();
+        while (hasMore())
+            result.Add(next());
+        return result;
     }
 
     public void Dispose()

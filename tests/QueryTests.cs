@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using OpenWorld.Adapter.Boi;
 using Xunit;
@@ -7,14 +6,6 @@ using Xunit;
 public class QueryTests : DatabaseTest
 {
     private static readonly DateTime First = DateTime.MinValue, Last = new DateTime(9999, 12, 31);
-
-    private static List<T> all<T>(Func<bool> hasMore, Func<T> next)
-    {
-        var result = new List<T>();
-        while (hasMore())
-            result.Add(next());
-        return result;
-    }
 
     [Fact]
     public void EnterpriseUnitsListForPlannerCarriesTheCompanyTimeZone()

@@ -16,7 +16,7 @@ public class SubscribeStoreSuccessFlag : BusinessObject
 	private static string _TYPE_NAME = Type.GetType("SubscribeStoreSuccessFlag").AssemblyQualifiedName;
 
 	// Tag names.
-	private static String TAG_SubscribeStoreReturn = "SubscribeStoreReturn";
+	private static String TAG_SubscribeStoreReturn = "danchboi.retrieve.subscribe";
 
 	// Map member indices.
 	private static int m_SubscribeStoreReturn = 0;

@@ -22,7 +22,7 @@ public class UnSubscribeStoreSuccessFlag: BusinessObject {
  private static String _TYPE_NAME = Type.GetType("UnSubscribeStoreSuccessFlag").AssemblyQualifiedName;
 
  private static String 
-                       TAG_UnSubscribeStoreReturn = "UnSubscribeStoreReturn"
+                       TAG_UnSubscribeStoreReturn = "danchboi.retrieve.unsubscribe"
                        ;
  /// <summary>
  /// Only member, index 0, matching s_memberCount of 1.
