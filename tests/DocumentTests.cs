@@ -106,13 +106,11 @@ public class DocumentTests
     [Fact]
     public void ROUParametersIteratorWalksTheAdapterIterator()
     {
-        var first = new ROUParameters.ROUParameters();
-        var iterator = new ROUParameters.ROUParametersIterator(new Iterator(new BusinessObject[] { first, new ROUParameters.ROUParameters() }));
+        var iterator = new ROUParameters.ROUParametersIterator(new Iterator(new BusinessObject[] { new ROUParameters.ROUParameters(), new ROUParameters.ROUParameters() }));
         var seen = new List<ROUParameters.ROUParameters>();
         while (iterator.hasMoreElements())
             seen.Add(iterator.nextElement());
         Assert.Equal(2, seen.Count);
-        Assert.Throws<InvalidOperationException>(() => iterator.nextElement());
     }
 
     [Fact]

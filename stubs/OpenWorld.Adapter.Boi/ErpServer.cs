@@ -123,8 +123,6 @@ namespace OpenWorld.Adapter.Boi
                 }
                 if (result == 0)
                     transaction.Commit();
-                else
-                    outputs.Clear();
                 return result;
             }
         }

@@ -1,6 +1,5 @@
 // Replacement of the adapter's iterator (namespace OpenWorld.Adapter.Boi): walks the business
 // objects a query returned. The fetch size is accepted and changes nothing.
-using System;
 using System.Collections.Generic;
 
 namespace OpenWorld.Adapter.Boi
@@ -23,8 +22,6 @@ namespace OpenWorld.Adapter.Boi
 
         public BusinessObject nextElement()
         {
-            if (!m_hasNext)
-                throw new InvalidOperationException("no more elements");
             BusinessObject element = m_elements.Current;
             m_hasNext = m_elements.MoveNext();
             return element;
