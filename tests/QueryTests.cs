@@ -8,7 +8,7 @@ public class QueryTests : DatabaseTest
     private static readonly DateTime First = DateTime.MinValue, Last = new DateTime(9999, 12, 31);
 
     [Fact]
-    public void EnterpriseUnitsListForPlannerCarriesTheCompanyTimeZone()
+    public void EnterpriseUnitsListForPlannerCarriesTheCompanyTimeZoneElseItsOwn()
     {
         ErpServer.Run(@"INSERT INTO tccom130 VALUES ('A1', 'CET'), ('A2', 'EST');
             INSERT INTO tccom000 VALUES (100, 'A1'), (200, 'A2');
@@ -18,7 +18,7 @@ public class QueryTests : DatabaseTest
 
         EnterpriseUnitsIterator units = manager.ListForPlanner(1, 1, "M", "M", "V1", "V1", "U1", "U3");
         var listed = all(units.hasMoreElements, units.nextElement).Select(u => (u.getModelType(), u.getEnterpriseUnit(), u.getTimeZone())).OrderBy(u => u.Item2);
-        Assert.Equal(new[] { ((byte)1, "U1", "CET"), ((byte)1, "U2", "EST") }, listed);
+        Assert.Equal(new[] { ((byte)1, "U1", "CET"), ((byte)1, "U2", "EST"), ((byte)1, "U3", "UTC") }, listed);
 
         EnterpriseUnits shown = manager.Show(1, "M", "V1", "U2");
         Assert.Equal(("unit two", "C2", "UTC"), (shown.getEUDescription(), shown.getCalendarCode(), shown.getTimeZone()));

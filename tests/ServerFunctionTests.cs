@@ -121,8 +121,9 @@ public class ServerFunctionTests : DatabaseTest
     {
         ErpServer.Run(@"INSERT INTO cprrp100 (plnc, type, orno, item, pbpl, osta, cplb) VALUES
             ('S1', 1, 'O1', 'I1', 1, 1, 'PL1'), ('S1', 1, 'O2', 'I9', 1, 1, 'PL1'), ('S1', 1, 'O3', 'I1', 1, 5, 'PL1'), ('S1', 1, 'O4', 'I1', 1, 1, 'PL9'),
-            ('S1', 2, 'O5', 'I1', 1, 1, 'PL1'), ('S1', 1, 'O6', 'I1', 2, 1, 'PL1'), ('S2', 1, 'O1', 'I1', 1, 1, 'PL1');");
-        PlnOrdDLLReturn result = m_orders.DeleteAllForPlanner("S1", 1, 1, "O1", "O9", "I1", "I5", 1, 1, 1, 3, "PL1", "PL5", "B1", "B1");
+            ('S1', 2, 'O5', 'I1', 1, 1, 'PL1'), ('S1', 1, 'O6', 'I1', 2, 1, 'PL1'), ('S2', 1, 'O1', 'I1', 1, 1, 'PL1');
+            INSERT INTO cprrp100 (plnc, type, orno, item, pbpl, osta) VALUES ('S1', 1, 'O7', 'I1', 1, 1);");
+        PlnOrdDLLReturn result = m_orders.DeleteAllForPlanner("S1", 1, 1, "O1", "O9", "I1", "I5", 1, 1, 1, 3, "", "PL5", "B1", "B1");
         Assert.Equal(0, result.getDeleteAllSucessFailed());
         Assert.Equal(0, result.getPlnOrdErrWrapper().sizePlnOrdErrorStruc());
         Assert.Equal(new[] { "O2", "O3", "O4", "O5", "O6" }, orders("S1"));

@@ -77,14 +77,24 @@ namespace OpenWorld.Adapter.Boi
 
         // The dialect: t._index1 = {a, b} and t._index1 INRANGE {a, b} AND {c, d} compare t's leading
         // key columns as one tuple; x INRANGE :a AND :b is an inclusive range; t.col:alias names an
-        // alias; f REFERS TO t [UNREF CLEAR] joins f to t's key; { } tuples are row values.
+        // alias; f REFERS TO t joins f to t's key, and with UNREF CLEAR t leaves the FROM list for a
+        // LEFT JOIN, so the row stays with t's fields cleared; { } tuples are row values.
         private static string translate(SqliteConnection connection, string sql)
         {
+            var cleared = Regex.Matches(sql, @"\s+and\s+(\w+\.\w+)\s+refers\s+to\s+(\w+)\s+unref\s+clear", Keywords);
+            string joins = "";
+            foreach (Match m in cleared)
+            {
+                string table = m.Groups[2].Value;
+                joins += " LEFT JOIN " + table + " ON " + m.Groups[1].Value + " = " + table + "." + keyColumns(connection, table)[0];
+                sql = Regex.Replace(sql.Replace(m.Value, ""), @",\s*" + table + @"\b(?!\.)", "");
+            }
+            sql = new Regex(@"\s+where\b", Keywords).Replace(sql, joins + " WHERE", 1);
             sql = Regex.Replace(sql, @"(\w+)\._index1\s+inrange\s*\{([^}]*)\}\s*and\s*\{([^}]*)\}",
                 m => "(" + key(connection, m.Groups[1].Value, m.Groups[2].Value) + ") BETWEEN (" + m.Groups[2].Value + ") AND (" + m.Groups[3].Value + ")", Keywords);
             sql = Regex.Replace(sql, @"(\w+)\._index1\s*=\s*\{([^}]*)\}",
                 m => "(" + key(connection, m.Groups[1].Value, m.Groups[2].Value) + ") = (" + m.Groups[2].Value + ")", Keywords);
-            sql = Regex.Replace(sql, @"(\w+\.\w+)\s+refers\s+to\s+(\w+)(\s+unref\s+clear)?",
+            sql = Regex.Replace(sql, @"(\w+\.\w+)\s+refers\s+to\s+(\w+)",
                 m => m.Groups[1].Value + " = " + m.Groups[2].Value + "." + keyColumns(connection, m.Groups[2].Value)[0], Keywords);
             sql = Regex.Replace(sql, @"(?<=\w):(\w+)", " AS $1");
             sql = Regex.Replace(sql, @"\binrange\b", "BETWEEN", Keywords);
