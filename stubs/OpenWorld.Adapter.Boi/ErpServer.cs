@@ -86,7 +86,7 @@ namespace OpenWorld.Adapter.Boi
             foreach (Match m in cleared)
             {
                 string table = m.Groups[2].Value;
-                joins += " LEFT JOIN " + table + " ON " + m.Groups[1].Value + " = " + table + "." + keyColumns(connection, table)[0];
+                joins += " LEFT JOIN " + table + " ON " + m.Groups[1].Value + " REFERS TO " + table;
                 sql = Regex.Replace(sql.Replace(m.Value, ""), @",\s*" + table + @"\b(?!\.)", "");
             }
             sql = new Regex(@"\s+where\b", Keywords).Replace(sql, joins + " WHERE", 1);
