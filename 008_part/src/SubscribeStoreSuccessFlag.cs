@@ -12,7 +12,7 @@ public class SubscribeStoreSuccessFlag : BusinessObject
 	/// Dotted tag name is the external identifier for this result and must match what the back-end
 	/// sends.
 	/// </summary>
-	public static string _TAG_NAME = "teldezo.retrieve.subscribe";
+	public static string _TAG_NAME = "danchboi.retrieve.subscribe";
 	private static string _TYPE_NAME = Type.GetType("SubscribeStoreSuccessFlag").AssemblyQualifiedName;
 
 	// Tag names.
