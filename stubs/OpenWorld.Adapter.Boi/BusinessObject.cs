@@ -1,5 +1,5 @@
 // Replacement of the adapter's object model (namespace OpenWorld.Adapter.Boi), which can't be had:
-// written from what the business objects of the numbered folders call. Per type name it keeps the
+// written from what the library's business objects call. Per type name it keeps the
 // members' tags and slots; an object's values live in a storage that its wrappers share.
 // Arguments no caller gives a meaning (the append flag of the setters, the hidden flag of
 // initializeTypeInfo) are accepted and change nothing.
