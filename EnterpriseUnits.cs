@@ -216,9 +216,9 @@ public class EnterpriseUnitsManager : BusinessObjectManager {
     }
 
     public EnterpriseUnits Show (byte p_ModelType, string p_EnterpriseStructureModel, string p_Version, string p_EnterpriseUnit) {
-        BusinessObject zbo = baanSqlQueryBusinessObject (s_bsq_Show, new string [] {p_ModelType.ToString(), p_EnterpriseStructureModel, p_Version, p_EnterpriseUnit});
+        BusinessObject bo = baanSqlQueryBusinessObject (s_bsq_Show, new string [] {p_ModelType.ToString(), p_EnterpriseStructureModel, p_Version, p_EnterpriseUnit});
         // A missing unit gives null rather than an exception, so callers must check the result.
-        return ((zbo != null) ? new EnterpriseUnits (zbo) : null);
+        return ((bo != null) ? new EnterpriseUnits (bo) : null);
     }
 
     public void addShow (byte p_ModelType, string p_EnterpriseStructureModel, string p_Version, string p_EnterpriseUnit) {

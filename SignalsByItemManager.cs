@@ -25,7 +25,7 @@ public class SignalsByItemManager: BusinessObjectManager {
                             short  p_PositionNumber) {
     // Builds the argument list for the show query; its order must match the parameter order set on
     // s_bsq_show in the static constructor, because values are bound by position, not by name.
-    string[] sbe = new string[] {
+    string[] args = new string[] {
                                 p_PlannerId,
                                 p_Scenario,
                                 p_PlanLevel.ToString(),
@@ -39,7 +39,7 @@ public class SignalsByItemManager: BusinessObjectManager {
     // Returns null when no record has this exact key, so callers must check for null rather than
     // expect an exception.
     BusinessObject bob_SignalsByItem = baanSqlQueryBusinessObject(s_bsq_show, 
-                                                            sbe);
+                                                            args);
     // Wraps the generic business object in the typed SignalsByItem only when a record was found.
     return (bob_SignalsByItem != null ? new SignalsByItem(bob_SignalsByItem) : null);
   }
@@ -57,7 +57,7 @@ public class SignalsByItemManager: BusinessObjectManager {
                       DateTime p_ReferenceDate,
                       byte   p_Signal,
                       short  p_PositionNumber) {
-    string[] sbe = new string[] {
+    string[] args = new string[] {
                                 p_PlannerId,
                                 p_Scenario,
                                 p_PlanLevel.ToString(),
@@ -70,7 +70,7 @@ public class SignalsByItemManager: BusinessObjectManager {
 
     // Only registers the query; no result is returned here, so results are read later through the
     // queued-query mechanism of the base class.
-    addBaanSqlQuery(s_bsq_show, sbe);
+    addBaanSqlQuery(s_bsq_show, args);
   }
 
   /// <summary>
@@ -98,7 +98,7 @@ public class SignalsByItemManager: BusinessObjectManager {
     // The eighteen values alternate From and To for each key field, in the same order as the
     // parameters set on s_bsq_list; swapping two entries would bind a value to the wrong column
     // without any error.
-    string[] sbe = new string[] {
+    string[] args = new string[] {
                                 p_FromPlannerId,
                                 p_ToPlannerId,
                                 p_FromScenario,
@@ -120,7 +120,7 @@ public class SignalsByItemManager: BusinessObjectManager {
 
     // The iterator is created around the query result at once; the records are read as the caller
     // walks the iterator.
-    return new SignalsByItemIterator(baanSqlQueryIterator(s_bsq_list, sbe));
+    return new SignalsByItemIterator(baanSqlQueryIterator(s_bsq_list, args));
   }
 
   /// <summary>
@@ -145,7 +145,7 @@ public class SignalsByItemManager: BusinessObjectManager {
                       byte   p_ToSignal,
                       short  p_FromPositionNumber,
                       short  p_ToPositionNumber) {
-    string[] sbe = new string[] {
+    string[] args = new string[] {
                                 p_FromPlannerId,
                                 p_ToPlannerId,
                                 p_FromScenario,
@@ -165,7 +165,7 @@ public class SignalsByItemManager: BusinessObjectManager {
                                 p_FromPositionNumber.ToString(),
                                 p_ToPositionNumber.ToString()};
 
-    addBaanSqlQuery(s_bsq_list, sbe);
+    addBaanSqlQuery(s_bsq_list, args);
   }
 
   /// <summary>
@@ -197,7 +197,7 @@ public class SignalsByItemManager: BusinessObjectManager {
     // Twenty-two values: the eighteen key bounds in the order used by list, followed by the signal
     // date bounds and the planned-by-planner bounds, matching the parameters of
     // s_bsq_listForPlanner.
-    string[] sbe = new string[] {
+    string[] args = new string[] {
                                 p_FromPlannerId,
                                 p_ToPlannerId,
                                 p_FromScenario,
@@ -221,7 +221,7 @@ public class SignalsByItemManager: BusinessObjectManager {
                                 p_FromPlannedByPlanner.ToString(),
                                 p_ToPlannedByPlanner.ToString()};
 
-    return new SignalsByItemIterator(baanSqlQueryIterator(s_bsq_listForPlanner, sbe));
+    return new SignalsByItemIterator(baanSqlQueryIterator(s_bsq_listForPlanner, args));
   }
 
   /// <summary>
@@ -250,7 +250,7 @@ public class SignalsByItemManager: BusinessObjectManager {
                                 DateTime p_ToSignalDate,
                                 byte   p_FromPlannedByPlanner,
                                 byte   p_ToPlannedByPlanner) {
-    string[] sbe = new string[] {
+    string[] args = new string[] {
                                 p_FromPlannerId,
                                 p_ToPlannerId,
                                 p_FromScenario,
@@ -274,7 +274,7 @@ public class SignalsByItemManager: BusinessObjectManager {
                                 p_FromPlannedByPlanner.ToString(),
                                 p_ToPlannedByPlanner.ToString()};
 
-    addBaanSqlQuery(s_bsq_listForPlanner, sbe);
+    addBaanSqlQuery(s_bsq_listForPlanner, args);
   }
 
   /// <summary>

@@ -153,37 +153,37 @@ public class SubscriptionsManager : BusinessObjectManager {
  /// </summary>
  static SubscriptionsManager() {
     // Static Initialization for show :
-    BaanSqlQueryLayoutSpec l_lay_show;
-    l_lay_show = new BaanSqlQueryLayoutSpec("danch320", false);
+    BaanSqlQueryLayoutSpec l_layout;
+    l_layout = new BaanSqlQueryLayoutSpec("danch320", false);
     s_bsq_show = new BaanSqlQuerySpec("select  danch320.* from danch320 where danch320._index1 = {:SubscriptionID}", 
                               "show", 
-                              l_lay_show, 
+                              l_layout, 
                               Type.GetType("Subscriptions"));
-    BaanSqlQueryParameterSpec[] l_params_bqs_show = new BaanSqlQueryParameterSpec[1]; 
-       l_params_bqs_show[0] = new BaanSqlQueryParameterSpec("SubscriptionID", "string", "danch320.subs");
-    s_bsq_show.setParameters(l_params_bqs_show);
+    BaanSqlQueryParameterSpec[] l_params_bsq_show = new BaanSqlQueryParameterSpec[1]; 
+       l_params_bsq_show[0] = new BaanSqlQueryParameterSpec("SubscriptionID", "string", "danch320.subs");
+    s_bsq_show.setParameters(l_params_bsq_show);
 
     // Static Initialization for retrieveLastRequestNumber :
-    l_lay_show = null;
+    l_layout = null;
     // Joins to danch330 and keeps only the row with the highest rnum for the subscription, exposed
     // as lastrequestnumber. A subscription with no danch330 rows matches nothing, so the method
     // returns null.
     s_bsq_retrieveLastRequestNumber = new BaanSqlQuerySpec("select danch320.*,danch330.rnum:lastrequestnumber from danch320,danch330 where danch320._index1 = {:SubscriptionID} and danch330.subs = danch320.subs and danch330.rnum = (select max(danch330.rnum) from danch330 where danch330.subs = danch320.subs)", 
                               "retrieveLastRequestNumber", 
-                              l_lay_show, 
+                              l_layout, 
                               Type.GetType("Subscriptions"));
     BaanSqlQueryParameterSpec[] l_params_bsq_retrieveLastRequestNumber = new BaanSqlQueryParameterSpec[1]; 
        l_params_bsq_retrieveLastRequestNumber[0] = new BaanSqlQueryParameterSpec("SubscriptionID", "string", "danch320.subs");
     s_bsq_retrieveLastRequestNumber.setParameters(l_params_bsq_retrieveLastRequestNumber);
 
     // Static Initialization for StoresBySubscriptionListQuery:
-    l_lay_show = null;
+    l_layout = null;
     // The composite key range pins SubscriptionID on both ends, so only stores of the current
     // subscription come back, e.g. subscription S1 with stores A..C gives keys {S1,A} through
     // {S1,C}.
     s_bsq_StoresBySubscriptionListQuery = new BaanSqlQuerySpec("select danch325.* from danch325 where danch325._index1 inrange {:SubscriptionID,:FromStoreID} and {:SubscriptionID,:ToStoreID}", 
                               "StoresBySubscriptionListQuery", 
-                              l_lay_show, 
+                              l_layout, 
                               null);
     BaanSqlQueryParameterSpec[] l_params_bsq_StoresBySubscriptionListQuery = new BaanSqlQueryParameterSpec[3]; 
        l_params_bsq_StoresBySubscriptionListQuery[0] = new BaanSqlQueryParameterSpec("SubscriptionID", "string", "danch320.subs");
@@ -194,12 +194,12 @@ public class SubscriptionsManager : BusinessObjectManager {
     s_bsq_StoresBySubscriptionListQuery.setParameters(l_params_bsq_StoresBySubscriptionListQuery);
 
     // Static Initialization for list :
-    l_lay_show = new BaanSqlQueryLayoutSpec("danch320", false);
+    l_layout = new BaanSqlQueryLayoutSpec("danch320", false);
     // The list query filters only on subscription range; the two store parameters declared below
     // are not in this SQL and are consumed by the nested stores query.
     s_bsq_list = new BaanSqlQuerySpec("select danch320.* from danch320 where danch320._index1 inrange {:FromSubscriptionID} and {:ToSubscriptionID}", 
                               "list", 
-                              l_lay_show, 
+                              l_layout, 
                               Type.GetType("Subscriptions"));
     // Four parameters must stay in the same order as the args array built in list and addList.
     BaanSqlQueryParameterSpec[] l_params_bsq_list = new BaanSqlQueryParameterSpec[4]; 
@@ -210,10 +210,10 @@ public class SubscriptionsManager : BusinessObjectManager {
     s_bsq_list.setParameters(l_params_bsq_list);
 
     // Static Initialization for StoresBySubscriptionShowQuery:
-    l_lay_show = null;
+    l_layout = null;
     s_bsq_StoresBySubscriptionShowQuery = new BaanSqlQuerySpec("select danch325.* from danch325 where danch325._index1 = {:SubscriptionID,:StoreID}", 
                               "StoresBySubscriptionShowQuery", 
-                              l_lay_show, 
+                              l_layout, 
                               null);
     BaanSqlQueryParameterSpec[] l_params_bsq_StoresBySubscriptionShowQuery = new BaanSqlQueryParameterSpec[2]; 
        l_params_bsq_StoresBySubscriptionShowQuery[0] = new BaanSqlQueryParameterSpec("SubscriptionID", "string", "danch320.subs");
@@ -223,9 +223,9 @@ public class SubscriptionsManager : BusinessObjectManager {
     BaanSqlQuerySubLayoutSpec[] l_sublays_bsq_show = new BaanSqlQuerySubLayoutSpec[1] ;
     // A fresh layout object is created for each sub-layout rather than reusing the one attached to
     // show, so the two parents never share a layout instance.
-    l_lay_show        = new BaanSqlQueryLayoutSpec("danch325", false) ;
+    l_layout        = new BaanSqlQueryLayoutSpec("danch325", false) ;
     l_sublays_bsq_show[0] = new BaanSqlQuerySubLayoutSpec(
-                               l_lay_show, 
+                               l_layout, 
                                true, 
                                s_bsq_StoresBySubscriptionShowQuery, 
                                true, 
@@ -235,9 +235,9 @@ public class SubscriptionsManager : BusinessObjectManager {
     s_bsq_show.layoutDef.setSubLayouts(l_sublays_bsq_show) ;
 
     BaanSqlQuerySubLayoutSpec[] l_sublays_bsq_list = new BaanSqlQuerySubLayoutSpec[1] ;
-    l_lay_show        = new BaanSqlQueryLayoutSpec("danch325", false) ;
+    l_layout        = new BaanSqlQueryLayoutSpec("danch325", false) ;
     l_sublays_bsq_list[0] = new BaanSqlQuerySubLayoutSpec(
-                               l_lay_show, 
+                               l_layout, 
                                true, 
                                s_bsq_StoresBySubscriptionListQuery, 
                                true, 
