@@ -144,15 +144,9 @@ public class Mapping : BusinessObject
     // namespace of the executing assembly; otherwise Type.GetType returns null and the next call
     // throws.
     _TYPE_NAME = Type.GetType("Mapping").AssemblyQualifiedName;
-    {
-      Type type  = Type.GetType(_TYPE_NAME);
-      setNames( type, new string[] { _TAG_NAME, "Mapping" } );
-    }
+    setNames( Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "Mapping" } );
 
-    {
-      Type type = Type.GetType(_TYPE_NAME);
-      setDependencies( type, s_typeElements );
-    }
+    setDependencies( Type.GetType(_TYPE_NAME), s_typeElements );
 
     // Type info has to be initialized before the tag registrations that follow refer to this type
     // name.

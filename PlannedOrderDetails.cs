@@ -233,8 +233,7 @@ public class PlannedOrderDetails:BusinessObject
 	/// </summary>
 	public static Type initializeClass()
 	{
-		Type type = Type.GetType(_TYPE_NAME);
-		return type;
+		return Type.GetType(_TYPE_NAME);
 	}
 
 	/// <summary>

@@ -117,8 +117,7 @@ public class PlannedOrderLine : BusinessObject
         // s_typeElements; if the slot were still null they would get an empty dependency.
         s_typeElements[0] = PlannedCapacityUse.initializeClass();
  
-        Type l_type = Type.GetType(_TYPE_NAME);
-        BusinessObject.setNames(l_type, new String[]{_TAG_NAME, "PlannedOrderLine"});
+        BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[]{_TAG_NAME, "PlannedOrderLine"});
         BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
         // s_memberCount (28) must equal the number of m_ indexes (0 through 27) and s_vectorCount
         // (1) the number of v_ indexes; a member index at or past the count would fall outside the

@@ -42,8 +42,7 @@ public class PlnOrdDLLReturn : BusinessObject
 		s_typeElements[0] = PlnOrdErrWrapper.initializeClass();
 
 		// Set names
-		Type type = typeof(PlnOrdDLLReturn);
-		setNames(type, new String[] { _TAG_NAME, "PlnOrdDLLReturn" });
+		setNames(typeof(PlnOrdDLLReturn), new String[] { _TAG_NAME, "PlnOrdDLLReturn" });
 
 		// Set type dependencies
 		setDependencies(typeof(PlnOrdDLLReturn), s_typeElements);

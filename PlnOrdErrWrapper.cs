@@ -35,8 +35,7 @@ public class PlnOrdErrWrapper : BusinessObject
 		s_typeElements[0] = PlnOrdErrorStruc.initializeClass();
 
 		// Set names
-		Type type = typeof(PlnOrdErrWrapper);
-		setNames(type, new String[] { _TAG_NAME, "PlnOrdErrWrapper" });
+		setNames(typeof(PlnOrdErrWrapper), new String[] { _TAG_NAME, "PlnOrdErrWrapper" });
 
 		// Set type dependencies
 		setDependencies(typeof(PlnOrdErrWrapper), s_typeElements);
@@ -87,11 +86,11 @@ public class PlnOrdErrWrapper : BusinessObject
 	}
 	public void removePlnOrdErrorStrucAt(System.Int32 index)
 	{
-		removeMemberBusinessElementAt(m_PlnOrdErrorStruc, v_PlnOrdErrorStruc, index, ("v_PlnOrdErrorStruc"));
+		removeMemberBusinessElementAt(m_PlnOrdErrorStruc, v_PlnOrdErrorStruc, index, "v_PlnOrdErrorStruc");
 	}
 	public bool removePlnOrdErrorStruc(PlnOrdErrorStruc p_PlnOrdErrorStruc)
 	{
-		return removeMemberBusinessElement(m_PlnOrdErrorStruc, p_PlnOrdErrorStruc, v_PlnOrdErrorStruc, ("v_PlnOrdErrorStruc"));
+		return removeMemberBusinessElement(m_PlnOrdErrorStruc, p_PlnOrdErrorStruc, v_PlnOrdErrorStruc, "v_PlnOrdErrorStruc");
 	}
 
 	public static Type initializeClass()

@@ -42,8 +42,7 @@ public class PlnOrdErrorStruc : BusinessObject
 		s_typeElements = new Type[s_typeCount];
 
 		// Set names
-		Type type = typeof(PlnOrdErrorStruc);
-		setNames(type, new String[] { _TAG_NAME, "PlnOrdErrorStruc" });
+		setNames(typeof(PlnOrdErrorStruc), new String[] { _TAG_NAME, "PlnOrdErrorStruc" });
 
 		// Set type dependencies
 		setDependencies(typeof(PlnOrdErrorStruc), s_typeElements);

@@ -365,8 +365,7 @@ public class SignalsByItem : BusinessObject
     /// </summary>
     static SignalsByItem()
     {
-        Type typ = typeof(SignalsByItem);
-        setNames(typ, new string[] { _TAG_NAME, "SignalsByItem" });
+        setNames(typeof(SignalsByItem), new string[] { _TAG_NAME, "SignalsByItem" });
         setDependencies(typeof(SignalsByItem), s_typeElements);
         initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
         // The two -1 arguments are passed for every field here, all of which are scalar members,
@@ -396,8 +395,7 @@ public class SignalsByItem : BusinessObject
     /// </summary>
     public static Type initializeClass()
     {
-        Type typ = Type.GetType(_TYPE_NAME);
-        return typ;
+        return Type.GetType(_TYPE_NAME);
     }
 }
 

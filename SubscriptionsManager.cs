@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Resources;
-using System.Xml.Xsl;
-using System.Threading;
 
 using OpenWorld.Adapter.Boi;
 

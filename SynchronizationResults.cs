@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Resources;
-using System.Xml.Xsl;
 
 using OpenWorld.Adapter.Boi;
 
@@ -126,10 +124,9 @@ public class SynchronizationResults: BusinessObject {
 
     // Main Name of the class, used to name resulting BOs in generic method-handling.
     // IMPORTANT : Used to obtain member list from BaanBOConfiguration.xml
-    String[] l_names = new String[] { _TAG_NAME, "SynchronizationResults" } ;
     // Registers both the call tag and the class name so results of the remote call map to this
     // type.
-    setNames (Type.GetType(_TYPE_NAME), l_names) ;
+    setNames (Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "SynchronizationResults" }) ;
 
     // Insert here static collections of types on which this type depends
     setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Resources;
-using System.Xml.Xsl;
 
 using OpenWorld.Adapter.Boi;
 
@@ -70,10 +68,9 @@ public class UnSubscribeStoreSuccessFlag: BusinessObject {
 
     // Main Name of the class, used to name resulting BOs in generic method-handling.
     // IMPORTANT : Used to obtain member list from BaanBOConfiguration.xml
-    String[] l_names = new String[] { _TAG_NAME, "UnSubscribeStoreSuccessFlag" } ;
     // Registering both names lets the member list be found under either the call tag or the class
     // name.
-    setNames (Type.GetType(_TYPE_NAME), l_names) ;
+    setNames (Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "UnSubscribeStoreSuccessFlag" }) ;
 
     // Insert here static collections of types on which this type depends
     setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);

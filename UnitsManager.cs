@@ -108,7 +108,7 @@ public class UnitsManager : BusinessObjectManager
           "              WHERE   tcmcs001._index1= {:unit}",
           "show",
           q_layoutSpec,
-          Type.GetType(typeof(Units).AssemblyQualifiedName)
+          typeof(Units)
         );
 
         // Each parameter binds a {:name} placeholder and takes its type from column cuni.
@@ -134,7 +134,7 @@ public class UnitsManager : BusinessObjectManager
           "              WHERE   tcmcs001._index1 inrange {:fromUnit} and {:toUnit}",
           "list",
           q_layoutSpec,
-          Type.GetType(typeof(Units).AssemblyQualifiedName)
+          typeof(Units)
         );
 
         BaanSqlQueryParameterSpec[] q_list_pl=

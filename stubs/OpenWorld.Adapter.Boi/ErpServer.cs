@@ -127,7 +127,7 @@ namespace OpenWorld.Adapter.Boi
                 {
                     result = call(connection, function, inputs, outputs);
                 }
-                catch (SqliteException e) when (e.SqliteErrorCode == 19)
+                catch (SqliteException e) when (e.SqliteErrorCode == SQLitePCL.raw.SQLITE_CONSTRAINT)
                 {
                     result = 1;
                 }
